@@ -8,7 +8,7 @@ namespace RALMEDEX.Common.SharedResource.Strings {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StringResources
+    public partial class StringResources
     {
         
         private static global::System.Resources.ResourceManager resourceMan;
