@@ -46,6 +46,7 @@ namespace RALMEDEX.Common.SharedResource.Tests
         [InlineData(TestDevice.Described, "Not a resource key")]
         [InlineData(TestDevice.Plain, "Plain")]
         [InlineData(TestDevice.KeyWithEmptyText, "Prepare_TestSetups_AutoGenerateTestSetup_Page_DASSetup")]
+        [InlineData((TestDevice)99, "99")]
         public void GetEnumDescriptionShowsTheDescription(TestDevice value, string expected)
         {
             Assert.Equal(expected, EnumDescriptionTypeConverterShared.GetEnumDescription(value));

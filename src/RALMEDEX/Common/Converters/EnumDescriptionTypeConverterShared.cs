@@ -42,9 +42,10 @@ namespace RALMEDEX.Common.Converters
 
         public static string GetEnumDescription(Enum value)
         {
-            // Unlike ConvertTo, no null check here: an undefined or combined value leaves fi null
-            // and GetCustomAttributes throws.
+            // An undefined or combined value has no matching field, so its plain text is returned.
             FieldInfo fi = value.GetType().GetField(value.ToString());
+            if (fi == null)
+                return value.ToString();
             DescriptionAttribute[] attributes = (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
 
             if (attributes.Length > 0)
